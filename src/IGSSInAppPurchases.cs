@@ -1,0 +1,5 @@
+public interface IGSSInAppPurchases
+{
+	void PurchaseSuccessful(string sku);
+	void PurchaseFailed(string sku);
+}
