@@ -1,6 +1,8 @@
 using System.Reflection;
 var btn = new UnityEngine.GameObject();
 var iap = new GGSIAP { removeAdsBtn = btn };
+iap.IAPPurchase("remove_ads");
+if (!btn.activeSelf) return 1;
 iap.PurchaseSuccessful("remove_ads");
 if (btn.activeSelf) return 1;
 btn.SetActive(true);

@@ -1,4 +1,4 @@
-// Stand-ins for Unity and its store; the store answers every purchase unpaid.
+// Stand-ins for Unity and its store; the store answers unpaid.
 namespace UnityEngine
 {
 	public class MonoBehaviour {}
@@ -12,7 +12,6 @@ namespace UnityEngine
 		public static void Log(object message){ System.Console.WriteLine(message); }
 	}
 }
-
 public static class GSSInAppPurchases
 {
 	public static void PurchaseItem(string sku, IGSSInAppPurchases listener){ listener.PurchaseFailed(sku); }
